@@ -7,7 +7,7 @@ using System.Reflection;
 [assembly: AssemblyCopyright(AssemblyVersionInformation.AssemblyCopyright)]
 [assembly: AssemblyVersion(AssemblyVersionInformation.AssemblyVersion)]
 [assembly: AssemblyFileVersion(AssemblyVersionInformation.AssemblyFileVersion)]
-[assembly: System.CLSCompliant(AssemblyVersionInformation.CLSCompliant)]
+[assembly: CLSCompliant(AssemblyVersionInformation.CLSCompliant)]
 
 namespace System {
     /// <summary>
